@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Schedule;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Cryptography;

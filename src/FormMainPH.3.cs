@@ -6,9 +6,6 @@ using System.Net.Sockets;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using System.IO.Ports;
-using Modbus;
-using SlaveCommunication;
-using SlaveModbus;
 using DevComponents.DotNetBar.Controls;
 
 namespace EvteNia

@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using EvteNia.Common;
 using EvteNia.Helper;
 
 namespace EvteNia

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using EvteNia.Helper;
 using DevComponents.DotNetBar.Controls;
-using EvteNia.ClassLib;
 
 namespace EvteNia
 {

@@ -4,8 +4,6 @@ using System.Net.Sockets;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
-using DevComponents.DotNetBar.Rendering;
 using EvteNia.Units;
 
 namespace EvteNia

@@ -23,7 +23,7 @@ namespace EvteNia.Helper
             this.netRs2321 = netRs232;
         }
         //*读取连续保持寄存器 
-        public ushort[] getReadValue(byte united_id, ushort start_address, ushort len, int type_set,int ConectType, bool isShowmessage, int sendMaxNum)
+        public ushort[] getReadValue(byte united_id, ushort start_address, ushort len, int type_set,int ConectType, bool isShowmessage, int sendMaxNum = 2)
         {
             // If the chosen transport is not open, nothing is sent and null is returned. The "open
             // the port first" box appears only when isShowmessage is true.
@@ -392,7 +392,7 @@ namespace EvteNia.Helper
         }
 
         //*检查连接
-        public bool checkCennect(int ConectType, bool isShowmessage)
+        public bool checkCennect(int ConectType, bool isShowmessage = true)
         {
             // Returns true only when the selected transport reports itself connected. The warning
             // box is optional, so silent callers can decide for themselves what to show.
