@@ -12,6 +12,7 @@ namespace ModuleSim
     public class ModuleServer : IDisposable
     {
         public readonly List<Module> Modules = new List<Module>();
+        private readonly List<TcpClient> clients = new List<TcpClient>();
         private TcpListener listener;
         private SerialPort serial;
         private volatile bool stopped;
@@ -35,6 +36,8 @@ namespace ModuleSim
                     while (!stopped)
                     {
                         TcpClient client = listener.AcceptTcpClient();
+                        lock (clients)
+                            clients.Add(client);
                         new Thread(() => ServeTcp(client)) { IsBackground = true }.Start();
                     }
                 }
@@ -226,6 +229,8 @@ namespace ModuleSim
         {
             stopped = true;
             listener?.Stop();
+            lock (clients)
+                clients.ForEach(c => c.Close());
             serial?.Close();
         }
     }

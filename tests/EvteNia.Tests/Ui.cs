@@ -133,7 +133,7 @@ namespace EvteNia.Tests
             Assert.True(control.Enabled, control.Name + " is disabled");
             using (Boxes boxes = new Boxes(answers))
             {
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+                RaiseClick(control);
                 Pump(50);
                 return boxes.Texts;
             }
@@ -162,6 +162,75 @@ namespace EvteNia.Tests
         public Button StripButton(string strip)
         {
             return Get<Control>(strip).Controls.OfType<Button>().Single();
+        }
+
+        /// <summary>
+        /// Works a dialog of type T once the click that opens it has shown it: the action runs on a
+        /// thread of its own and reaches the dialog through Call and Post.
+        /// </summary>
+        public static void OnDialog<T>(Action<T> work) where T : Form
+        {
+            new Thread(() =>
+            {
+                Stopwatch watch = Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < 30000)
+                {
+                    T dialog = null;
+                    try
+                    {
+                        dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
+                    if (dialog != null)
+                    {
+                        Thread.Sleep(100);
+                        work(dialog);
+                        return;
+                    }
+                    Thread.Sleep(20);
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>Runs a function on the thread of a control and returns its result.</summary>
+        public static TResult Call<TResult>(Control control, Func<TResult> function)
+        {
+            return (TResult)control.Invoke(function);
+        }
+
+        /// <summary>Hands an action to the thread of a control without waiting for it.</summary>
+        public static void Post(Control control, Action action)
+        {
+            control.BeginInvoke(action);
+        }
+
+        /// <summary>A private field of any object, such as a control of a dialog.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Raises a control's click as a mouse click does.</summary>
+        public static void RaiseClick(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Clicks an item of the toolbar (or of its drop-down menu) by its text.</summary>
+        public List<string> ClickToolItem(string text, params DialogResult[] answers)
+        {
+            ToolStrip strip = Get<Control>("bar2").Controls.OfType<ToolStrip>().Single();
+            ToolStripItem item = strip.Items.Cast<ToolStripItem>()
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? d.DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
+                .Single(i => i.Text == text);
+            using (Boxes boxes = new Boxes(answers))
+            {
+                item.PerformClick();
+                Pump(50);
+                return boxes.Texts;
+            }
         }
 
         /// <summary>Lets the window handle its messages for a while, or until the condition holds.</summary>
