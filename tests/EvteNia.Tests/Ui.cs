@@ -87,6 +87,13 @@ namespace EvteNia.Tests
         public readonly ModuleServer Modules;
         public readonly FormMainPH Form;
 
+        private static readonly List<Exception> Failures = new List<Exception>();
+
+        static Window()
+        {
+            Application.ThreadException += (s, e) => { lock (Failures) Failures.Add(e.Exception); };
+        }
+
         public Window(params Module[] modules)
         {
             Modules = new ModuleServer(modules);
@@ -135,6 +142,12 @@ namespace EvteNia.Tests
             {
                 RaiseClick(control);
                 Pump(50);
+                lock (Failures)
+                {
+                    Exception failure = Failures.FirstOrDefault();
+                    Failures.Clear();
+                    Assert.Null(failure);
+                }
                 return boxes.Texts;
             }
         }
@@ -209,7 +222,10 @@ namespace EvteNia.Tests
         /// <summary>A private field of any object, such as a control of a dialog.</summary>
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         /// <summary>Raises a control's click as a mouse click does.</summary>
