@@ -631,7 +631,7 @@ namespace EvteNia
         private void setNetBtn_Click(object sender, EventArgs e)
         {
             if (CheckLongRead()) return;
-            DialogResult dialogResult = MessageBoxExs.Show("请确认您要修改IP地址！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+            DialogResult dialogResult = MessageBoxExs.Show("请确认您要修改网关IP！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
             if (dialogResult == DialogResult.No)
             {
                 MessageBoxExs.Show("您已取消操作！");
