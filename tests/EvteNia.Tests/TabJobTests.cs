@@ -86,10 +86,15 @@ namespace EvteNia.Tests
                 Assert.Equal("连续读取", w.Text("LreadXHvalue"));
                 Assert.True(w.Get<Control>("readXHvalue").Enabled);
 
+                Window.Pump(1500);
                 Assert.Empty(w.Click("LreadDCLbtn"));
                 Assert.Equal("结束读取", w.Text("LreadDCLbtn"));
-                w.Modules.Dispose();
-                Window.Pump(5000, () => w.Text("LreadDCLbtn") == "连续读取");
+                using (Boxes boxes = new Boxes())
+                {
+                    w.Modules.Dispose();
+                    Window.Pump(5000, () => w.Text("LreadDCLbtn") == "连续读取");
+                    Assert.Equal(new[] { "连续读取失败！" }, boxes.Texts);
+                }
                 Assert.Equal("连续读取", w.Text("LreadDCLbtn"));
                 Assert.True(w.Get<Control>("readDCLbtn").Enabled);
             }
@@ -274,6 +279,7 @@ namespace EvteNia.Tests
                 Window.Pump(3000, () => w.Text("tb7240P_Alltongdao2") == "9");
                 Assert.Equal(new[] { "65536", "9" }, new[] { w.Text("tb7240P_Uptongdao1"), w.Text("tb7240P_Alltongdao2") });
                 Assert.Empty(w.Click("LreadUpVBtn7240P"));
+                Window.Pump(1500);
                 Assert.Empty(w.Click("LreadPVBtn7240P"));
                 Window.Pump(3000, () => w.Text("tb7240P_Pdtongdao3") == "低电平");
                 Assert.Equal(new[] { "81", "低电平" }, new[] { w.Text("tb7240P_Pvtongdao3"), w.Text("tb7240P_Pdtongdao3") });
