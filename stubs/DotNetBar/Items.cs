@@ -136,10 +136,12 @@ namespace DevComponents.DotNetBar
     {
         public delegate void TextChangedEventHandler(object sender);
 
-        private readonly ToolStripTextBox box = new ToolStripTextBox();
+        private readonly TextBox box = new TextBox { Width = 80 };
+        private readonly BoxHost host;
 
         public TextBoxItem()
         {
+            host = new BoxHost(box);
             box.TextChanged += (s, e) => InputTextChanged?.Invoke(this);
         }
 
@@ -167,7 +169,20 @@ namespace DevComponents.DotNetBar
 
         internal override ToolStripItem Create(bool inMenu)
         {
-            return box;
+            return host;
+        }
+
+        /// <summary>Keeps the text box at its own width in the bar.</summary>
+        private class BoxHost : ToolStripControlHost
+        {
+            public BoxHost(Control box) : base(box)
+            {
+            }
+
+            public override Size GetPreferredSize(Size constrainingSize)
+            {
+                return Control.Size;
+            }
         }
     }
 
