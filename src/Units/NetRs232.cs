@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO.Ports;
 using System.Threading;
@@ -132,13 +133,13 @@ namespace EvteNia.Units
                 port.Write(adu, 0, adu.Length);
                 // 应答长度由功能码决定：异常应答 5 字节，读 5+字节数，写 8 字节
                 int need = 5;
-                DateTime end = DateTime.Now.AddMilliseconds(Timeout);
+                Stopwatch watch = Stopwatch.StartNew();
                 while (n < need)
                 {
                     int avail = port.BytesToRead;
                     if (avail == 0)
                     {
-                        if (DateTime.Now > end)
+                        if (watch.ElapsedMilliseconds > Timeout)
                             break;
                         Thread.Sleep(2);
                         continue;

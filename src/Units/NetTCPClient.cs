@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -110,17 +111,17 @@ namespace EvteNia.Units
                 while (socket.Available > 0)
                     socket.Receive(new byte[socket.Available]);
                 socket.Send(adu);
-                DateTime end = DateTime.Now.AddMilliseconds(Timeout);
+                Stopwatch watch = Stopwatch.StartNew();
                 while (true)
                 {
                     byte[] head = new byte[7];
-                    if (!Receive(socket, head, end))
+                    if (!Receive(socket, head, watch))
                         return null;
                     int length = head[4] << 8 | head[5];
                     if (length < 2)
                         return null;
                     byte[] reply = new byte[length - 1];
-                    if (!Receive(socket, reply, end))
+                    if (!Receive(socket, reply, watch))
                         return null;
                     frame = ToText(head, 7) + " " + ToText(reply, reply.Length);
                     // 超时后迟到的旧应答跳过
@@ -138,12 +139,12 @@ namespace EvteNia.Units
         /// <summary>
         /// 在期限内收满缓冲区；对方关闭连接时断开
         /// </summary>
-        private bool Receive(Socket socket, byte[] buf, DateTime end)
+        private bool Receive(Socket socket, byte[] buf, Stopwatch watch)
         {
             int n = 0;
             while (n < buf.Length)
             {
-                int wait = (int)(end - DateTime.Now).TotalMilliseconds;
+                int wait = Timeout - (int)watch.ElapsedMilliseconds;
                 if (wait <= 0 || !socket.Poll(wait * 1000, SelectMode.SelectRead))
                     return false;
                 int r = socket.Receive(buf, n, buf.Length - n, SocketFlags.None);

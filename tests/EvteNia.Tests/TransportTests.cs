@@ -53,11 +53,11 @@ namespace EvteNia.Tests
         {
             using (Window w = new Window(Window.Module(1, 0x7740)))
             {
-                w.ConnectTcp();
+                Assert.Empty(w.ConnectTcp());
                 ReadWriteHelper helper = w.Get<ReadWriteHelper>("DoHelper");
                 var watch = System.Diagnostics.Stopwatch.StartNew();
                 Assert.Null(helper.getReadValue(9, 210, 4, 2, 2, false, 2));
-                Assert.True(watch.ElapsedMilliseconds >= 900);
+                Assert.True(watch.ElapsedMilliseconds >= 900, "elapsed " + watch.ElapsedMilliseconds);
                 string reply = "x";
                 Assert.False(helper.setWriteOneValue(9, 1000, 1, 2, false, 2, ref reply));
                 Assert.Equal("", reply);
