@@ -14,7 +14,7 @@ namespace EvteNia.Units
     public class NetRs232 : ModbusStrip
     {
         /// <summary>
-        /// 波特率表，与默认串口参数设置的列表相同；BaudRateIndex 与 SetBaudRate 用的是其中的位置
+        /// 波特率表，与默认串口参数设置的列表相同；BaudRateIndex 用的是其中的位置
         /// </summary>
         private static readonly int[] BaudRates = { 1200, 2400, 4800, 9600, 19200, 38400, 43000, 56000, 57600, 115200 };
         private const int Timeout = 500;
@@ -53,11 +53,11 @@ namespace EvteNia.Units
         }
 
         /// <summary>
-        /// 按列表位置设置波特率，下次打开串口时生效
+        /// 按各页波特率列表（无 43000）的位置设置波特率，下次打开串口时生效
         /// </summary>
         public void SetBaudRate(int index)
         {
-            drpBaudRate.SelectedIndex = index;
+            drpBaudRate.SelectedIndex = index < 6 ? index : index + 1;
         }
 
         public void Close()

@@ -84,14 +84,14 @@ namespace EvteNia.Tests
             {
                 Assert.Empty(w.OpenSerial());
                 Keys(w, "7540", "7540", "01");
-                w.Get<ComboBoxEx>("brateSetComDrop7540").SelectedIndex = 4;
+                w.Get<ComboBoxEx>("brateSetComDrop7540").SelectedIndex = 6;
                 Assert.Equal(new List<string> { "请确认您要修改波特率信息！", "波特率修改成功！" }, w.Click("changeBrateBtn7540"));
-                Assert.Equal(7, w.Modules[1].Read(1003));
+                Assert.Equal(9, w.Modules[1].Read(1003));
                 Assert.Equal(2, w.Modules[1].Read(1010));
                 Assert.Equal(0, w.Modules[1].Read(1000));
                 var strip = w.Get<Units.NetRs232>("netRs2321");
                 Assert.True(strip.getConnect());
-                Assert.Equal("19200", Window.Field<System.Windows.Forms.ComboBox>(strip, "drpBaudRate").Text);
+                Assert.Equal("56000", Window.Field<System.Windows.Forms.ComboBox>(strip, "drpBaudRate").Text);
             }
         }
 
