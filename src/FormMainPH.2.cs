@@ -12,6 +12,7 @@ namespace EvteNia
         public int Address = 1;
         int ConnectType = 1;
         private bool isLongRead = false;
+        private int longReadRun = 0;
         Helper.AutoSizeFormClass asc = new Helper.AutoSizeFormClass();
         int LongType = 0;
         private System.ComponentModel.IContainer components = null;
@@ -341,8 +342,8 @@ namespace EvteNia
         {
             if (DoHelper.checkCennect(ConnectType, true))
             {
-                SearchForm f = new SearchForm(this, netRs2321, netTCPClient1, DoHelper, Address, ConnectType);
-                f.ShowDialog();
+                using (SearchForm f = new SearchForm(this, netRs2321, netTCPClient1, DoHelper, Address, ConnectType))
+                    f.ShowDialog();
             }
         }
 
@@ -580,8 +581,8 @@ namespace EvteNia
 
                 // The batch form uses the key last read from the module, so a device read should
                 // come first.
-                Set7740Type f = new Set7740Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey);
-                f.ShowDialog();
+                using (Set7740Type f = new Set7740Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey))
+                    f.ShowDialog();
             }
 
         }
@@ -722,8 +723,8 @@ namespace EvteNia
                 return;
             if (DoHelper.checkCennect(ConnectType, true))
             {
-                Set7540Type f = new Set7540Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey);
-                f.ShowDialog();
+                using (Set7540Type f = new Set7540Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey))
+                    f.ShowDialog();
             }
 
 
@@ -1023,8 +1024,8 @@ namespace EvteNia
             if (DoHelper.checkCennect(ConnectType, true))
             {
                
-                    Set7504Type f = new Set7504Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey);
-                    f.ShowDialog();
+                    using (Set7504Type f = new Set7504Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey))
+                        f.ShowDialog();
                 
             }
 

@@ -791,7 +791,10 @@ namespace EvteNia
         protected void toDoLongRead(object o)
         {
             Delegate d = (Delegate)o;
-            while (isLongRead)
+            // Each worker takes a new run number, so one still asleep from a stopped read ends
+            // when reading is started again.
+            int run = Interlocked.Increment(ref longReadRun);
+            while (isLongRead && run == longReadRun)
             {
                 int v = 1;
                 try
@@ -808,12 +811,13 @@ namespace EvteNia
                 try
                 {
                     // Exceptions from the UI call, for example after the form has closed, are
-                    // swallowed. The loop then ends only when isLongRead becomes false.
+                    // swallowed. The loop then ends only when isLongRead becomes false or a new run
+                    // starts.
                     this.Invoke(d);
                 }
                 catch
                 { }
-                while (isLongRead && v > 0)
+                while (isLongRead && run == longReadRun && v > 0)
                 {
                     v--;
                     Thread.Sleep(1000);

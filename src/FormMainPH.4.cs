@@ -113,8 +113,6 @@ namespace EvteNia
                 }
                 else
                 {
-                    // In this 7540 version the words are shown unsigned, so a word holding 0xFFF6
-                    // shows 65526, where ShowLableDC shows -10 for the same word.
                     switch (index)
                     {
                         case 0: //热电偶
@@ -126,10 +124,10 @@ namespace EvteNia
                             break;
                         case 3: //热电偶
                             //显示5-8通道 BCD码
-                            tb7540_tongdaogc0.Text = value[0].ToString();
-                            tb7540_tongdaogc1.Text = value[1].ToString();
-                            tb7540_tongdaogc2.Text = value[2].ToString();
-                            tb7540_tongdaogc3.Text = value[3].ToString();
+                            tb7540_tongdaogc0.Text = Convert.ToInt16(value[0].ToString("x2"), 16).ToString();
+                            tb7540_tongdaogc1.Text = Convert.ToInt16(value[1].ToString("x2"), 16).ToString();
+                            tb7540_tongdaogc2.Text = Convert.ToInt16(value[2].ToString("x2"), 16).ToString();
+                            tb7540_tongdaogc3.Text = Convert.ToInt16(value[3].ToString("x2"), 16).ToString();
                             break;
                     }
                 }
@@ -436,8 +434,8 @@ namespace EvteNia
                 // The dialog receives both the serial and TCP clients together with ConnectType.
                 // It opens only after the link check passes, and ShowDialog keeps this form
                 // blocked until it closes.
-                var pView = new Set7730Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey);
-                pView.ShowDialog();
+                using (var pView = new Set7730Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey))
+                    pView.ShowDialog();
             }
         }
 
@@ -838,8 +836,8 @@ namespace EvteNia
             if (CheckLongRead()) return;
             if (DoHelper.checkCennect(ConnectType, true))
             {
-                var pView = new Set7530Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey);
-                pView.ShowDialog();
+                using (var pView = new Set7530Type(netRs2321, netTCPClient1, DoHelper, Address, ConnectType, NameKey, NoKey))
+                    pView.ShowDialog();
             }
         }
 

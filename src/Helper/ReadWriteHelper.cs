@@ -455,6 +455,7 @@ namespace EvteNia.Helper
             {
                 case 0://7750与7752是一样的
                 case 6://7752
+                case 3://7540
                     // The hex round trip reinterprets the unsigned register as a signed 16-bit
                     // value. For example, 0xFFF6 becomes "fff6", which parses as -10, and 0x0064
                     // becomes 100. "x2" sets only a minimum width, so all four hex digits are
@@ -464,9 +465,8 @@ namespace EvteNia.Helper
                     tb_tongdaogc2.Text = (Convert.ToInt16(getXHbuff[2].ToString("x2"), 16)).ToString();
                     tb_tongdaogc3.Text = (Convert.ToInt16(getXHbuff[3].ToString("x2"), 16)).ToString();
                     break;
-                case 3://7540没有
                 case 7://7542没有
-                    // These types show the raw unsigned value, with no sign conversion.
+                    // This type shows the raw unsigned value, with no sign conversion.
                     tb_tongdaogc0.Text = getXHbuff[0].ToString();
                     tb_tongdaogc1.Text = getXHbuff[1].ToString();
                     tb_tongdaogc2.Text = getXHbuff[2].ToString();

@@ -64,7 +64,12 @@ namespace EvteNia.Tests
                 Assert.Equal(new[] { "-20", "250", "0", "-1" }, Texts(w, "tb_tongdaogc"));
                 w.Product(3);
                 Assert.Empty(w.Click("readDCLbtn7540"));
-                Assert.Equal(new[] { "65516", "250", "0", "65535" }, Texts(w, "tb7540_tongdaogc"));
+                Assert.Equal(new[] { "-20", "250", "0", "-1" }, Texts(w, "tb7540_tongdaogc"));
+                w.Modules[1].Input[32] = 0xFFF6;
+                Assert.Empty(w.Click("LreadDCLbtn7540"));
+                Window.Pump(3000, () => w.Text("tb7540_tongdaogc0") != "-20");
+                Assert.Empty(w.Click("LreadDCLbtn7540"));
+                Assert.Equal(new[] { "-10", "250", "0", "-1" }, Texts(w, "tb7540_tongdaogc"));
             }
         }
 
