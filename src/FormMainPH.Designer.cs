@@ -855,18 +855,18 @@ namespace EvteNia
             this.tabControlPanel4.SuspendLayout();
             this.groupPanel59.SuspendLayout();
             this.groupPanel58.SuspendLayout();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
-            this.InitializeComponentPart12();
-            this.InitializeComponentPart13();
+            this.InitializeLayout7730Ex();
+            this.InitializeLayout7730ExAnd7740();
+            this.InitializeLayout7740And7504();
+            this.InitializeLayout7504();
+            this.InitializeLayout7504And7540();
+            this.InitializeLayout7540And7240();
+            this.InitializeLayout7240And7240Plus();
+            this.InitializeLayout7240Plus();
+            this.InitializeLayout7240Plus7230ExAnd7204();
+            this.InitializeLayout7204And7530Ex();
+            this.InitializeLayout7530ExAnd7100();
+            this.InitializeLayout7100AndWindow();
         }
         #endregion
     }

@@ -11,7 +11,7 @@ namespace EvteNia
     public partial class FormMainPH : DevComponents.DotNetBar.Office2007Form
     {
         #region Component Designer generated code
-        private void InitializeComponentPart13()
+        private void InitializeLayout7100AndWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMainPH));
             this.labelX93.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;

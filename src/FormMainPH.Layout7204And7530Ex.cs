@@ -6,9 +6,7 @@ namespace EvteNia
 {
     partial class FormMainPH
     {
-        #region // Part 11
-
-        private void InitializeComponentPart11()
+        private void InitializeLayout7204And7530Ex()
         {
             this.coil1OnBtn.Text = "ON";
             this.coil1OnBtn.Click += new System.EventHandler(this.coil1OnBtn_Click);
@@ -673,7 +671,5 @@ namespace EvteNia
             this.tb7530_typetongdao0.Border.Class = "TextBoxBorder";
             this.tb7530_typetongdao0.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
         }
-
-        #endregion
     }
 }

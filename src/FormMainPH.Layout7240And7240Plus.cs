@@ -11,7 +11,7 @@ namespace EvteNia
         /// Alarm-enable panel starts hidden; reading panels number channels 0–3, enable checkboxes
         /// 1–4.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeLayout7240And7240Plus()
         {
 			// groupPanel22
 			this.groupPanel22.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;

@@ -16,7 +16,7 @@ namespace EvteNia
 		/// <summary>
 		/// Lays out the count, clear, enable and baud panels, and wires their click handlers.
 		/// </summary>
-		private void InitializeComponentPart9() {
+		private void InitializeLayout7240Plus() {
             groupPanel50.Style.TextAlignment = eStyleTextAlignment.Center;
             groupPanel50.Style.TextColorSchemePart = eColorSchemePart.PanelText;
             groupPanel50.Style.TextLineAlignment = eStyleTextAlignment.Near;

@@ -5,7 +5,7 @@ namespace EvteNia
         /// <summary>
         /// Builds the 7230Ex tab and coil panels; each coil's ON lamp starts hidden.
         /// </summary>
-        private void InitializeComponentPart10()
+        private void InitializeLayout7240Plus7230ExAnd7204()
         {
             ((System.Windows.Forms.Control)labelX118).TabIndex = 3;
             ((System.Windows.Forms.Control)labelX118).Text = "密钥2";

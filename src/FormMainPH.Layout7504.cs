@@ -2,7 +2,7 @@ namespace EvteNia
 {
     partial class FormMainPH
     {
-        private void InitializeComponentPart5()
+        private void InitializeLayout7504()
         {
             ((System.Windows.Forms.Control)(this.groupPanel60)).TabIndex = 40;
             ((System.Windows.Forms.Control)(this.groupPanel60)).Text = "通道输出值比例数据设置";

@@ -10,7 +10,7 @@ namespace EvteNia
     /// <summary>
     /// Lays out the 7504 address and baud panel, and the 7540 scaling, enable and type panels.
     /// </summary>
-    private void InitializeComponentPart6()
+    private void InitializeLayout7504And7540()
     {
       ((Control) this.readTongDaoTypebtn7504).Click += new EventHandler(this.readTongDaoTypebtn7504_Click);
       this.Exitbtn7504.AccessibleRole = AccessibleRole.PushButton;

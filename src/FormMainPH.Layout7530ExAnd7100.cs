@@ -4,7 +4,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : global::DevComponents.DotNetBar.Office2007Form
     {
-        private void InitializeComponentPart12()
+        private void InitializeLayout7530ExAnd7100()
         {
             this.tb7530_typetongdao0.Location = new global::System.Drawing.Point(234, 52);
             this.tb7530_typetongdao0.Name = "tb7530_typetongdao0";

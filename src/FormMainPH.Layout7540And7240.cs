@@ -13,7 +13,7 @@ public partial class FormMainPH : DevComponents.DotNetBar.Office2007Form
 /// <summary>
 /// Lays out the 7540 tab and tabControlPanel2; the alarm-state panel starts hidden.
 /// </summary>
-private void InitializeComponentPart7()
+private void InitializeLayout7540And7240()
 {
     ((System.Windows.Forms.Control)this.tb7540_typetongdao2).Location = new System.Drawing.Point(117, 124);
     ((System.Windows.Forms.Control)this.tb7540_typetongdao2).Name = "tb7540_typetongdao2";

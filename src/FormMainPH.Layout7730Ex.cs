@@ -11,7 +11,7 @@ namespace EvteNia
         /// Layout is suspended before configuring controls, so property changes don't each trigger
         /// a relayout.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeLayout7730Ex()
         {
             this.groupPanel13.SuspendLayout();
             this.groupPanel12.SuspendLayout();

@@ -12,7 +12,7 @@ namespace EvteNia
 		/// <summary>
 		/// Lays out the 7730Ex and first tabs; 7730Ex channel 3 fields start hidden.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeLayout7730ExAnd7740()
 		{
 			tb7730_tongdaogc3.Name = "tb7730_tongdaogc3";
 			tb7730_tongdaogc3.PreventEnterBeep = true;

@@ -5,7 +5,7 @@ namespace EvteNia
 {
 	public partial class FormMainPH : global::DevComponents.DotNetBar.Office2007Form
 	{
-        private void InitializeComponentPart4() {
+        private void InitializeLayout7740And7504() {
             this.groupPanel7.Controls.Add(this.labelX31);
             this.groupPanel7.Controls.Add(this.readldBtn);
             // 
