@@ -12,7 +12,7 @@ namespace EvteNia
     /// </summary>
     private void InitializeLayout7504And7540()
     {
-      ((Control) this.readTongDaoTypebtn7504).Click += new EventHandler(this.readTongDaoTypebtn7504_Click);
+      this.readTongDaoTypebtn7504.Click += new EventHandler(this.readTongDaoTypebtn7504_Click);
       this.Exitbtn7504.AccessibleRole = AccessibleRole.PushButton;
       this.Exitbtn7504.ColorTable = eButtonColor.BlueWithBackground;
       this.Exitbtn7504.Location = new Point(1111, 559);
@@ -25,23 +25,23 @@ namespace EvteNia
       this.Exitbtn7504.Click += new EventHandler(this.Exitbtn7504_Click);
       this.groupPanel14.CanvasColor = Color.Transparent;
       this.groupPanel14.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      ((Control) this.groupPanel14).Controls.Add((Control) this.saveBtn7504);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.brateSetComDrop7504);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.changeBrateBtn7504);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.changeAddressBtn7504);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.labelX51);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.labelX52);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.proAddressSet_txt7504);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.labelX53);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.proNoSet_txt7504);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.labelX54);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.proNameSet_txt7504);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.labelX55);
-      ((Control) this.groupPanel14).Controls.Add((Control) this.readKeyandBrate7504);
+      this.groupPanel14.Controls.Add(this.saveBtn7504);
+      this.groupPanel14.Controls.Add(this.brateSetComDrop7504);
+      this.groupPanel14.Controls.Add(this.changeBrateBtn7504);
+      this.groupPanel14.Controls.Add(this.changeAddressBtn7504);
+      this.groupPanel14.Controls.Add(this.labelX51);
+      this.groupPanel14.Controls.Add(this.labelX52);
+      this.groupPanel14.Controls.Add(this.proAddressSet_txt7504);
+      this.groupPanel14.Controls.Add(this.labelX53);
+      this.groupPanel14.Controls.Add(this.proNoSet_txt7504);
+      this.groupPanel14.Controls.Add(this.labelX54);
+      this.groupPanel14.Controls.Add(this.proNameSet_txt7504);
+      this.groupPanel14.Controls.Add(this.labelX55);
+      this.groupPanel14.Controls.Add(this.readKeyandBrate7504);
       this.groupPanel14.DisabledBackColor = Color.Empty;
       this.groupPanel14.Location = new Point(772, 4);
       this.groupPanel14.Name = "groupPanel14";
-      ((Control) this.groupPanel14).Size = new Size(512, 270);
+      this.groupPanel14.Size = new Size(512, 270);
       this.groupPanel14.Style.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
       this.groupPanel14.Style.BackColorGradientAngle = 90;
       this.groupPanel14.Style.BackColorSchemePart = eColorSchemePart.PanelBackground;
@@ -64,7 +64,7 @@ namespace EvteNia
       this.groupPanel14.TabIndex = 5;
       this.groupPanel14.Text = "更改站点号及波特率";
       this.saveBtn7504.AccessibleRole = AccessibleRole.PushButton;
-      ((Control) this.saveBtn7504).BackColor = Color.FromArgb(byte.MaxValue, 128, 0);
+      this.saveBtn7504.BackColor = Color.FromArgb(byte.MaxValue, 128, 0);
       this.saveBtn7504.ColorTable = eButtonColor.BlueWithBackground;
       this.saveBtn7504.Location = new Point(361, 182);
       this.saveBtn7504.Name = "saveBtn7504";
@@ -80,15 +80,15 @@ namespace EvteNia
       this.brateSetComDrop7504.ItemHeight = 21;
       this.brateSetComDrop7504.Items.AddRange(new object[9]
       {
-        (object) this.comboItem25,
-        (object) this.comboItem26,
-        (object) this.comboItem27,
-        (object) this.comboItem28,
-        (object) this.comboItem29,
-        (object) this.comboItem30,
-        (object) this.comboItem31,
-        (object) this.comboItem32,
-        (object) this.comboItem33
+        this.comboItem25,
+        this.comboItem26,
+        this.comboItem27,
+        this.comboItem28,
+        this.comboItem29,
+        this.comboItem30,
+        this.comboItem31,
+        this.comboItem32,
+        this.comboItem33
       });
       this.brateSetComDrop7504.Location = new Point(79, 159);
       this.brateSetComDrop7504.Name = "brateSetComDrop7504";
@@ -182,20 +182,20 @@ namespace EvteNia
       this.tabItem5.AttachedControl = (Control) this.tabControlPanel5;
       this.tabItem5.Name = "tabItem5";
       this.tabItem5.Text = "7504";
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.groupPanel59);
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.groupPanel58);
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.Close7540Btn);
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.groupPanel13);
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.groupPanel12);
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.groupPanel11);
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.groupPanel10);
-      ((Control) this.tabControlPanel4).Controls.Add((Control) this.groupPanel9);
+      this.tabControlPanel4.Controls.Add(this.groupPanel59);
+      this.tabControlPanel4.Controls.Add(this.groupPanel58);
+      this.tabControlPanel4.Controls.Add(this.Close7540Btn);
+      this.tabControlPanel4.Controls.Add(this.groupPanel13);
+      this.tabControlPanel4.Controls.Add(this.groupPanel12);
+      this.tabControlPanel4.Controls.Add(this.groupPanel11);
+      this.tabControlPanel4.Controls.Add(this.groupPanel10);
+      this.tabControlPanel4.Controls.Add(this.groupPanel9);
       this.tabControlPanel4.DisabledBackColor = Color.Empty;
       this.tabControlPanel4.Dock = DockStyle.Fill;
       this.tabControlPanel4.Location = new Point(0, 29);
       this.tabControlPanel4.Name = "tabControlPanel4";
       this.tabControlPanel4.Padding = new Padding(1);
-      ((Control) this.tabControlPanel4).Size = new Size(1286, 619);
+      this.tabControlPanel4.Size = new Size(1286, 619);
       this.tabControlPanel4.Style.BackColor1.Color = Color.FromArgb(142, 179, 231);
       this.tabControlPanel4.Style.BackColor2.Color = Color.FromArgb(223, 237, 254);
       this.tabControlPanel4.Style.Border = eBorderType.SingleLine;
@@ -206,20 +206,20 @@ namespace EvteNia
       this.tabControlPanel4.TabItem = this.tabItem4;
       this.groupPanel59.CanvasColor = Color.Transparent;
       this.groupPanel59.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      ((Control) this.groupPanel59).Controls.Add((Control) this.labelX186);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.tb7540_biliVtongdao3);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.labelX187);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.tb7540_biliVtongdao2);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.labelX188);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.tb7540_biliVtongdao1);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.labelX189);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.tb7540_biliVtongdao0);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.labelX190);
-      ((Control) this.groupPanel59).Controls.Add((Control) this.readBilivalue7540);
+      this.groupPanel59.Controls.Add(this.labelX186);
+      this.groupPanel59.Controls.Add(this.tb7540_biliVtongdao3);
+      this.groupPanel59.Controls.Add(this.labelX187);
+      this.groupPanel59.Controls.Add(this.tb7540_biliVtongdao2);
+      this.groupPanel59.Controls.Add(this.labelX188);
+      this.groupPanel59.Controls.Add(this.tb7540_biliVtongdao1);
+      this.groupPanel59.Controls.Add(this.labelX189);
+      this.groupPanel59.Controls.Add(this.tb7540_biliVtongdao0);
+      this.groupPanel59.Controls.Add(this.labelX190);
+      this.groupPanel59.Controls.Add(this.readBilivalue7540);
       this.groupPanel59.DisabledBackColor = Color.Empty;
       this.groupPanel59.Location = new Point(589, 2);
       this.groupPanel59.Name = "groupPanel59";
-      ((Control) this.groupPanel59).Size = new Size(240, 270);
+      this.groupPanel59.Size = new Size(240, 270);
       this.groupPanel59.Style.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
       this.groupPanel59.Style.BackColorGradientAngle = 90;
       this.groupPanel59.Style.BackColorSchemePart = eColorSchemePart.PanelBackground;
@@ -306,26 +306,26 @@ namespace EvteNia
       this.readBilivalue7540.Click += new EventHandler(this.readBilivalue7540_Click);
       this.groupPanel58.CanvasColor = Color.Transparent;
       this.groupPanel58.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      ((Control) this.groupPanel58).Controls.Add((Control) this.labelX202);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.labelX181);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_gbilitongdao3);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_gbilitongdao2);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_gbilitongdao1);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_gbilitongdao0);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_bilitongdao3);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.labelX182);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_bilitongdao2);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.labelX183);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_bilitongdao1);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.labelX184);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.tb7540_bilitongdao0);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.labelX185);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.writebiliBtn7540);
-      ((Control) this.groupPanel58).Controls.Add((Control) this.readbiliBtn7540);
+      this.groupPanel58.Controls.Add(this.labelX202);
+      this.groupPanel58.Controls.Add(this.labelX181);
+      this.groupPanel58.Controls.Add(this.tb7540_gbilitongdao3);
+      this.groupPanel58.Controls.Add(this.tb7540_gbilitongdao2);
+      this.groupPanel58.Controls.Add(this.tb7540_gbilitongdao1);
+      this.groupPanel58.Controls.Add(this.tb7540_gbilitongdao0);
+      this.groupPanel58.Controls.Add(this.tb7540_bilitongdao3);
+      this.groupPanel58.Controls.Add(this.labelX182);
+      this.groupPanel58.Controls.Add(this.tb7540_bilitongdao2);
+      this.groupPanel58.Controls.Add(this.labelX183);
+      this.groupPanel58.Controls.Add(this.tb7540_bilitongdao1);
+      this.groupPanel58.Controls.Add(this.labelX184);
+      this.groupPanel58.Controls.Add(this.tb7540_bilitongdao0);
+      this.groupPanel58.Controls.Add(this.labelX185);
+      this.groupPanel58.Controls.Add(this.writebiliBtn7540);
+      this.groupPanel58.Controls.Add(this.readbiliBtn7540);
       this.groupPanel58.DisabledBackColor = Color.Empty;
       this.groupPanel58.Location = new Point(434, 282);
       this.groupPanel58.Name = "groupPanel58";
-      ((Control) this.groupPanel58).Size = new Size(392, 261);
+      this.groupPanel58.Size = new Size(392, 261);
       this.groupPanel58.Style.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
       this.groupPanel58.Style.BackColorGradientAngle = 90;
       this.groupPanel58.Style.BackColorSchemePart = eColorSchemePart.PanelBackground;
@@ -469,16 +469,16 @@ namespace EvteNia
       this.Close7540Btn.Click += new EventHandler(this.Close7540Btn_Click);
       this.groupPanel13.CanvasColor = Color.Transparent;
       this.groupPanel13.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      ((Control) this.groupPanel13).Controls.Add((Control) this.writeTongDaoCanbtn7540);
-      ((Control) this.groupPanel13).Controls.Add((Control) this.cb7540_tongdao4);
-      ((Control) this.groupPanel13).Controls.Add((Control) this.cb7540_tongdao3);
-      ((Control) this.groupPanel13).Controls.Add((Control) this.cb7540_tongdao2);
-      ((Control) this.groupPanel13).Controls.Add((Control) this.cb7540_tongdao1);
-      ((Control) this.groupPanel13).Controls.Add((Control) this.readTongDaoCanbtn7540);
+      this.groupPanel13.Controls.Add(this.writeTongDaoCanbtn7540);
+      this.groupPanel13.Controls.Add(this.cb7540_tongdao4);
+      this.groupPanel13.Controls.Add(this.cb7540_tongdao3);
+      this.groupPanel13.Controls.Add(this.cb7540_tongdao2);
+      this.groupPanel13.Controls.Add(this.cb7540_tongdao1);
+      this.groupPanel13.Controls.Add(this.readTongDaoCanbtn7540);
       this.groupPanel13.DisabledBackColor = Color.Empty;
       this.groupPanel13.Location = new Point(832, 279);
       this.groupPanel13.Name = "groupPanel13";
-      ((Control) this.groupPanel13).Size = new Size(450, 264);
+      this.groupPanel13.Size = new Size(450, 264);
       this.groupPanel13.Style.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
       this.groupPanel13.Style.BackColorGradientAngle = 90;
       this.groupPanel13.Style.BackColorSchemePart = eColorSchemePart.PanelBackground;
@@ -552,21 +552,21 @@ namespace EvteNia
       this.readTongDaoCanbtn7540.Click += new EventHandler(this.readTongDaoCanbtn7540_Click);
       this.groupPanel12.CanvasColor = Color.Transparent;
       this.groupPanel12.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      ((Control) this.groupPanel12).Controls.Add((Control) this.setTDValuebtn7540);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.labelX46);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.tb7540_typetongdao3);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.labelX47);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.tb7540_typetongdao2);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.labelX48);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.tb7540_typetongdao1);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.labelX49);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.tb7540_typetongdao0);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.labelX50);
-      ((Control) this.groupPanel12).Controls.Add((Control) this.readTongDaoTypebtn7540);
+      this.groupPanel12.Controls.Add(this.setTDValuebtn7540);
+      this.groupPanel12.Controls.Add(this.labelX46);
+      this.groupPanel12.Controls.Add(this.tb7540_typetongdao3);
+      this.groupPanel12.Controls.Add(this.labelX47);
+      this.groupPanel12.Controls.Add(this.tb7540_typetongdao2);
+      this.groupPanel12.Controls.Add(this.labelX48);
+      this.groupPanel12.Controls.Add(this.tb7540_typetongdao1);
+      this.groupPanel12.Controls.Add(this.labelX49);
+      this.groupPanel12.Controls.Add(this.tb7540_typetongdao0);
+      this.groupPanel12.Controls.Add(this.labelX50);
+      this.groupPanel12.Controls.Add(this.readTongDaoTypebtn7540);
       this.groupPanel12.DisabledBackColor = Color.Empty;
       this.groupPanel12.Location = new Point(4, 280);
       this.groupPanel12.Name = "groupPanel12";
-      ((Control) this.groupPanel12).Size = new Size(424, 329);
+      this.groupPanel12.Size = new Size(424, 329);
       this.groupPanel12.Style.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
       this.groupPanel12.Style.BackColorGradientAngle = 90;
       this.groupPanel12.Style.BackColorSchemePart = eColorSchemePart.PanelBackground;

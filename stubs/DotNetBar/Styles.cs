@@ -16,7 +16,7 @@ namespace DevComponents.DotNetBar
         PanelBackground, PanelBackground2, PanelBorder, PanelText
     }
     public enum eCornerType { Inherit, Square, Rounded }
-    public enum eDotNetBarStyle { Office2007, StyleManagerControlled, VS2005, Windows7 }
+    public enum eDotNetBarStyle { Office2007 = 4, StyleManagerControlled = 9, VS2005, Windows7 }
     public enum eMenuVisibility { VisibleAlways }
     public enum eShortcut { F1, CtrlC, CtrlA, CtrlV, CtrlX, CtrlZ, CtrlY, Del, Ins }
     public enum eStyle { Office2010Blue }
