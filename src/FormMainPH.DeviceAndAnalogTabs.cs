@@ -138,7 +138,7 @@ namespace EvteNia
         {
             // Reads four registers starting at 210 from the current station; the words are used in
             // order as model key, number key and two version parts.
-            return DoHelper.getReadValue((byte)Address, 210, 4, 2, ConnectType, isShowmessage, sendMaxNum); ;
+            return DoHelper.getReadValue((byte)Address, 210, 4, 2, ConnectType, isShowmessage, sendMaxNum);
         }
 
 
@@ -152,7 +152,7 @@ namespace EvteNia
         {
             // Same read as getDevInfo, but aimed at a given station instead of the form's current
             // Address.
-            return DoHelper.getReadValue((byte)Addresst, 210, 4, 2, ConnectType, isShowmessage, sendMaxNum); ;
+            return DoHelper.getReadValue((byte)Addresst, 210, 4, 2, ConnectType, isShowmessage, sendMaxNum);
         }
 
         #endregion

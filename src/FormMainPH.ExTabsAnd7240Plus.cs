@@ -58,10 +58,9 @@ namespace EvteNia
 
         private void LreadXHvalue7540_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLable7540;
             // Each continuous read is passed its own number. In this file they run from 3 to 11
             // with no repeats.
-            Lreadbtn(3, LreadXHvalue7540, readXHvalue7540, get);
+            Lreadbtn(3, LreadXHvalue7540, readXHvalue7540, ShowLable7540);
         }
 
         /// <summary>
@@ -94,8 +93,7 @@ namespace EvteNia
 
         private void LreadDCLbtn7540_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLableDC7540;
-            Lreadbtn(4, LreadDCLbtn7540, readDCLbtn7540, get);
+            Lreadbtn(4, LreadDCLbtn7540, readDCLbtn7540, ShowLableDC7540);
         }
 
         /// <summary>
@@ -143,8 +141,7 @@ namespace EvteNia
         #region 7504 + 7510(I＆U)
         private void LreadCCLbtn7504_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLableIn7504;
-            Lreadbtn(5, LreadCCLbtn7504, readCCLbtn7504, get);
+            Lreadbtn(5, LreadCCLbtn7504, readCCLbtn7504, ShowLableIn7504);
         }
 
         /// <summary>
@@ -328,8 +325,7 @@ namespace EvteNia
 
         private void LreadXHvalue7730_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLable7730;
-            Lreadbtn(6, LreadXHvalue7730, readXHvalue7730, get);
+            Lreadbtn(6, LreadXHvalue7730, readXHvalue7730, ShowLable7730);
         }
 
         /// <summary>
@@ -367,8 +363,7 @@ namespace EvteNia
 
         private void LreadDCLbtn7730_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLableDC7730;
-            Lreadbtn(7, LreadDCLbtn7730, readDCLbtn7730, get);
+            Lreadbtn(7, LreadDCLbtn7730, readDCLbtn7730, ShowLableDC7730);
         }
 
         /// <summary>
@@ -726,11 +721,10 @@ namespace EvteNia
 
         private void LreadUpVBtn7240P_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLableDC7240P;
             // All three one-shot buttons are passed because ShowLableDC7240P refreshes the rising,
             // falling and total boxes together.
             var myBTNS = new List<ButtonX> { readUpVBtn7240P, readDownVBtn7240P, readAllVBtn7240P };
-            Lreadbtn(8, LreadUpVBtn7240P, myBTNS, get);
+            Lreadbtn(8, LreadUpVBtn7240P, myBTNS, ShowLableDC7240P);
         }
 
         private void ShowLableDC7240P()
@@ -781,11 +775,10 @@ namespace EvteNia
 
         private void LreadPVBtn7240P_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLablePV7240P;
             // Both the PV and level one-shot buttons are passed because ShowLablePV7240P refreshes
             // both groups in each cycle.
             var myBTNS = new List<ButtonX> { readPVBtn7240P, readPDBtn7240P };
-            Lreadbtn(9, LreadPVBtn7240P, myBTNS, get);
+            Lreadbtn(9, LreadPVBtn7240P, myBTNS, ShowLablePV7240P);
         }
 
         private void ShowLablePV7240P()
@@ -882,8 +875,7 @@ namespace EvteNia
 
         private void LreadXHvalue7530_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLable7530;
-            Lreadbtn(10, LreadXHvalue7530, readXHvalue7530, get);
+            Lreadbtn(10, LreadXHvalue7530, readXHvalue7530, ShowLable7530);
         }
 
         /// <summary>
@@ -915,8 +907,7 @@ namespace EvteNia
 
         private void LreadDCLbtn7530_Click(object sender, EventArgs e)
         {
-            getLongDelegate get = ShowLableDC7530;
-            Lreadbtn(11, LreadDCLbtn7530, readDCLbtn7530, get);
+            Lreadbtn(11, LreadDCLbtn7530, readDCLbtn7530, ShowLableDC7530);
         }
         #endregion 7530 PT100
     }

@@ -64,60 +64,54 @@ namespace EvteNia
             }
             // Reads the device info first; its words 0 and 1 must equal the two keys the user
             // entered. A mismatch stops before anything is written.
-            ushort[] openEventE = DoHelper.getDevInfo(this.Address, ConnectType, false, 2);
-            if (openEventE == null)
+            ushort[] devInfo = DoHelper.getDevInfo(this.Address, ConnectType, false, 2);
+            if (devInfo == null)
             {
                 MessageBoxExs.Show((ConnectType == 2 ? "网口" : "串口") + "操作失败！");
                 return;
             }
-            if (openEventE[0] != MBMID || openEventE[1] != MBPID )
+            if (devInfo[0] != MBMID || devInfo[1] != MBPID )
             {
                 MessageBoxExs.Show("密钥校验错误！");
                 return;
             } 
             string ss = "波特率修改成功！";
-            ushort[] setvvalue = new ushort[2];
-            setvvalue[0] = MBMID;
-            setvvalue[1] = MBPID;
-            string error = "";
+            string reply = "";
             // Writes key registers 1000 then 1001 before the rate register 1003. Each write runs
             // only if the one before it succeeded.
-            bool res = DoHelper.setWriteOneValue((byte)this.Address, 1000, setvvalue[0], ConnectType, false, 2, ref error);
+            bool res = DoHelper.setWriteOneValue((byte)this.Address, 1000, MBMID, ConnectType, false, 2, ref reply);
             if (res)
             {
-                 res = DoHelper.setWriteOneValue((byte)this.Address, 1001, setvvalue[1],ConnectType, false, 2, ref  error);
+                 res = DoHelper.setWriteOneValue((byte)this.Address, 1001, MBPID,ConnectType, false, 2, ref  reply);
             }
             if (res)
             {
-                error = "";
-                 res = DoHelper.setWriteOneValue((byte)this.Address, 1003, braValue,ConnectType, false, 2, ref  error);
+                reply = "";
+                 res = DoHelper.setWriteOneValue((byte)this.Address, 1003, braValue,ConnectType, false, 2, ref  reply);
                  // Continues to the port reopen and success message only when the write left a
-                 // non-empty error; an empty error after the baud write is reported as failure.
-                 // This branch therefore treats a non-empty error as the expected result of the
+                 // non-empty reply; an empty reply after the baud write is reported as failure.
+                 // This branch therefore treats a non-empty reply as the expected result of the
                  // baud-rate write.
-                 if (!string.IsNullOrEmpty(error))
+                 if (!string.IsNullOrEmpty(reply))
                  {
                      MessageBoxExs.Show(ss);
                      // Reopens the local connection at the new rate code, so everything after this
                      // talks to the device at the new baud rate. If the reopen fails, the device
                      // may already be running at the new rate while this side is not.
-                     if (DoHelper.reSetBrate(ConnectType, (int)braValue, true))
+                     if (DoHelper.reSetBrate(ConnectType, braValue, true))
                      {
-                         ushort[] setv = new ushort[2];
-                         setv[0] = MBMID;
-                         setv[1] = MBPID;
                          // After reconnecting, writes the two key registers 1000 and 1001 again,
                          // in the same order as before the baud write. Register 1010 is written
                          // only after both succeed.
-                         res = DoHelper.setWriteOneValue((byte)this.Address, 1000, setv[0], ConnectType, false, 2, ref error);
-                         if (res) { res = DoHelper.setWriteOneValue((byte)this.Address, 1001, setv[1], ConnectType, false, 2, ref error); }
+                         res = DoHelper.setWriteOneValue((byte)this.Address, 1000, MBMID, ConnectType, false, 2, ref reply);
+                         if (res) { res = DoHelper.setWriteOneValue((byte)this.Address, 1001, MBPID, ConnectType, false, 2, ref reply); }
                          if (res)
                          {
-                             error = "";
+                             reply = "";
                              // Writes 2 to register 1010, and this write is the one reported as
                              // "save settings". If it fails, the user is told to save again, not
                              // told that the baud change failed.
-                             res = DoHelper.setWriteOneValue((byte)this.Address, 1010, 2, ConnectType, false, 2, ref error);
+                             res = DoHelper.setWriteOneValue((byte)this.Address, 1010, 2, ConnectType, false, 2, ref reply);
 
                          }
                          if (!res)
@@ -381,9 +375,8 @@ namespace EvteNia
         private void coil0OnBtn_Click(object sender, EventArgs e)
         {
             if (CheckLongRead()) return;
-            // The address 16+4-4 works out to 16, the coil for relay 0. The indicators change only
-            // when the write succeeds.
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 16+4 - 4, true);
+            // Coil 16, for relay 0. The indicators change only when the write succeeds.
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 16, true);
             if (res)
             {
                 sb_coil0.Visible = true; sb_coilOFF0.Visible = false;
@@ -403,7 +396,7 @@ namespace EvteNia
         {
             if (CheckLongRead()) return;
             // Coil 16 again, for relay 0, this time switched off.
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 16+4 - 4, false);
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 16, false);
             if (res)
             {
                 sb_coil0.Visible = false; sb_coilOFF0.Visible = true;
@@ -423,7 +416,7 @@ namespace EvteNia
         {
             if (CheckLongRead()) return;
             // Coil 17, for relay 1.
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 17+4 - 4, true);
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 17, true);
             if (res)
             {
                 sb_coil1.Visible = true; sb_coilOFF1.Visible = false;
@@ -442,7 +435,7 @@ namespace EvteNia
         private void coil1OffBtn_Click(object sender, EventArgs e)
         {
             if (CheckLongRead()) return;
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 17+4 - 4, false);
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 17, false);
             if (res)
             {
                 sb_coil1.Visible = false; sb_coilOFF1.Visible = true;
@@ -462,7 +455,7 @@ namespace EvteNia
         {
             if (CheckLongRead()) return;
             // Coil 18, for relay 2.
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 18+4 - 4, true);
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 18, true);
             if (res)
             {
                 sb_coil2.Visible = true; sb_coilOFF2.Visible = false;
@@ -481,7 +474,7 @@ namespace EvteNia
         private void coil2OffBtn_Click(object sender, EventArgs e)
         {
             if (CheckLongRead()) return;
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 18+4 - 4, false);
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 18, false);
             if (res)
             {
                 sb_coil2.Visible = false; sb_coilOFF2.Visible = true;
@@ -501,7 +494,7 @@ namespace EvteNia
         {
             if (CheckLongRead()) return;
             // Coil 19, for relay 3.
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 19+4 - 4, true);
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 19, true);
             if (res)
             {
                 sb_coil3.Visible = true; sb_coilOFF3.Visible = false;
@@ -520,7 +513,7 @@ namespace EvteNia
         private void coil3OffBtn_Click(object sender, EventArgs e)
         {
             if (CheckLongRead()) return;
-            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 19+4 - 4, false);
+            bool res = DoHelper.setCoil((byte)this.Address, ConnectType, 19, false);
             if (res)
             {
                 sb_coil3.Visible = false; sb_coilOFF3.Visible = true;
@@ -533,7 +526,7 @@ namespace EvteNia
         }
         #endregion
 
-        #region 7540网口设置
+        #region 7100网口设置
         private void readIpBtn_Click(object sender, EventArgs e)
         {
             if (CheckLongRead()) return;
@@ -724,7 +717,7 @@ namespace EvteNia
         }
         #endregion
 
-        #region 7540modbusTCP设置
+        #region 默认端口设置
 
         private void MRComBtn_Click(object sender, EventArgs e)
         {
@@ -749,8 +742,7 @@ namespace EvteNia
         #region 连续读取并更新前端显示
         private void LreadXHvalue_Click(object sender, EventArgs e)
         {
-            getLongDelegate myLongReadFunc = new getLongDelegate(ShowLable);
-            Lreadbtn(1, LreadXHvalue, readXHvalue, myLongReadFunc);
+            Lreadbtn(1, LreadXHvalue, readXHvalue, ShowLable);
         }
         private void ShowLable()
         {
@@ -996,8 +988,7 @@ namespace EvteNia
         #region 读取当前
         private void LreadDCLbtn_Click(object sender, EventArgs e)
         {
-            getLongDelegate myLongReadFunc = new getLongDelegate(ShowLableDC);
-            Lreadbtn(2, LreadDCLbtn, readDCLbtn, myLongReadFunc);
+            Lreadbtn(2, LreadDCLbtn, readDCLbtn, ShowLableDC);
         }
 
         #endregion 
