@@ -524,17 +524,17 @@ namespace EvteNia.Helper
                 MessageBoxExs.Show("更改站点号，密钥和站点号不能为空！");
                 return;
             }
-            ushort test1 = 0;
-            ushort test2 = 0;
-            ushort test3 = 0;
+            ushort nameKey = 0;
+            ushort noKey = 0;
+            ushort newAddress = 0;
             try
             {
                 // The two key fields are parsed as hex and the address as decimal. Empty strings
                 // were rejected above; text that is not a number, or too large for a ushort, ends
                 // up in the catch below.
-                test1 = Convert.ToUInt16(proNameSet.Text.Trim(), 16);
-                test2 = Convert.ToUInt16(proNoSet.Text.Trim(), 16);
-                test3 = Convert.ToUInt16(proAddressSet.Text.Trim());
+                nameKey = Convert.ToUInt16(proNameSet.Text.Trim(), 16);
+                noKey = Convert.ToUInt16(proNoSet.Text.Trim(), 16);
+                newAddress = Convert.ToUInt16(proAddressSet.Text.Trim());
             }
             catch
             {
@@ -542,7 +542,7 @@ namespace EvteNia.Helper
                 return;
             }
             // Limiting the address to 1–255 keeps the (byte) casts further down exact.
-            if(test3<1 || test3>255)
+            if(newAddress<1 || newAddress>255)
             {
                 MessageBoxExs.Show("站点号只能为1-255的数字！");
                 return;
@@ -555,23 +555,23 @@ namespace EvteNia.Helper
                 MessageBoxExs.Show((ConnectType == 2 ? "网口" : "串口") + "操作失败！");
                 return;
             }
-            if (buff[0] != test1 || buff[1] != test2)
+            if (buff[0] != nameKey || buff[1] != noKey)
             {
                 MessageBoxExs.Show("密钥校验错误！");
                 return;
             }
             string showLei = "地址修改成功！";
             // Writes the key words and the new address together at 1000 in a single request.
-            ushort[] setBuff = {test1,test2 ,test3};
+            ushort[] setBuff = {nameKey,noKey ,newAddress};
             bool isSuccess = setWriteMoreValue((byte)Address, 1000, setBuff, ConnectType,false, 2);
             if (isSuccess)
             {
                 //修改显示
-                Form1.showAddressInfo(test3);
+                Form1.showAddressInfo(newAddress);
                 // From this point the module answers at the new address. The unlock write and the
-                // save write below must therefore use test3, not the caller's old Address.
-                Address = test3;
-                ushort[] setBuff2 = { test1, test2 };
+                // save write below must therefore use newAddress, not the caller's old Address.
+                Address = newAddress;
+                ushort[] setBuff2 = { nameKey, noKey };
                 // The key is written again at the new address before the save, matching the
                 // unlock-then-save order used in SaveSetting.
                 isSuccess = setWriteMoreValue((byte)Address, 1000, setBuff2, ConnectType, false, 2);
@@ -623,22 +623,22 @@ namespace EvteNia.Helper
                 MessageBoxExs.Show("更改波特率，密钥不能为空！");
                 return;
             }
-            ushort test1 = 0;
-            ushort test2 = 0;
-            ushort test3 = 0;
+            ushort nameKey = 0;
+            ushort noKey = 0;
+            ushort baudCode = 0;
             try
             {
-                test1 = Convert.ToUInt16(proNameSet.Text.Trim(), 16);
-                test2 = Convert.ToUInt16(proNoSet.Text.Trim(), 16);
+                nameKey = Convert.ToUInt16(proNameSet.Text.Trim(), 16);
+                noKey = Convert.ToUInt16(proNoSet.Text.Trim(), 16);
                 //{3,4,5,6,7,8,9,10}
-                test3 = Convert.ToUInt16(brateSetCom.SelectedIndex + 3);
+                baudCode = Convert.ToUInt16(brateSetCom.SelectedIndex + 3);
             }
             catch
             {
                 MessageBoxExs.Show("更改波特率，密钥必须为正确数字！");
                 return;
             }
-            if (test3 < 3 || test3 > 10)
+            if (baudCode < 3 || baudCode > 10)
             {
                 MessageBoxExs.Show("波特率选择超标！");
                 return;
@@ -649,13 +649,13 @@ namespace EvteNia.Helper
                 MessageBoxExs.Show((ConnectType == 2 ? "网口" : "串口") + "操作失败！");
                 return;
             }
-            if (buff[0] != test1 || buff[1] != test2)
+            if (buff[0] != nameKey || buff[1] != noKey)
             {
                 MessageBoxExs.Show("密钥校验错误！");
                 return;
             }
             string showLei = "波特率修改成功！";
-            ushort[] setBuff2 = { test1, test2 };
+            ushort[] setBuff2 = { nameKey, noKey };
             bool isSuccess = setWriteMoreValue((byte)Address, 1000, setBuff2, ConnectType, false,2);
             // The do/while(false) is a single pass; each break skips the remaining steps after a
             // failure.
@@ -670,7 +670,7 @@ namespace EvteNia.Helper
                 string receive = "";
                 // Success is judged by whether any reply text arrived, not by the returned flag.
                 // Any recorded reply counts as the write having taken effect.
-                isSuccess = setWriteOneValue((byte)Address, 1003, test3, ConnectType, false, 2, ref receive);
+                isSuccess = setWriteOneValue((byte)Address, 1003, baudCode, ConnectType, false, 2, ref receive);
                 if (string.IsNullOrEmpty(receive))
                 {
                     showLei = "波特率修改失败！";
@@ -681,11 +681,11 @@ namespace EvteNia.Helper
                 // From here on, the module is expected to talk at the new speed. The port is
                 // reopened at that speed before the unlock and save writes, which are sent at the
                 // new speed.
-                if (reSetBrate(ConnectType, test3, true))
+                if (reSetBrate(ConnectType, baudCode, true))
                 {
                     // The same unlock-then-save pair as in changeAddress, now sent at the new baud
                     // rate.
-                    ushort[] setBuff3 = { test1, test2 };
+                    ushort[] setBuff3 = { nameKey, noKey };
                     isSuccess = setWriteMoreValue((byte)Address, 1000, setBuff3, ConnectType, false, 2);
                     if (isSuccess)
                     {
@@ -952,20 +952,19 @@ namespace EvteNia.Helper
             }
             // Builds the mask from the ticked boxes. For example, channels 1, 2 and 4 give 1|2|8 =
             // 11. The value always fits in 0..15.
-            int test = 0;
+            int mask = 0;
             if (cb_tongdao1.Checked)
-                test |= 1;
+                mask |= 1;
             if (cb_tongdao2.Checked)
-                test |= 2;
+                mask |= 2;
             if (cb_tongdao3.Checked)
-                test |= 4;
+                mask |= 4;
             if (cb_tongdao4.Checked)
-                test |= 8;
-            ushort test1 = (ushort)test;
+                mask |= 8;
             string receive = "";
             // A single-register write to 221, retried twice, with no message from the lower layer.
             // No save command is sent here.
-            bool isScucess = setWriteOneValue((byte)Address, 221, test1, ConnectType,false,2,ref receive);
+            bool isScucess = setWriteOneValue((byte)Address, 221, (ushort)mask, ConnectType,false,2,ref receive);
             if (isScucess)
             {
                 MessageBoxExs.Show("设置成功！");
@@ -985,20 +984,19 @@ namespace EvteNia.Helper
                 MessageBoxExs.Show("您已取消操作！");
                 return;
             }
-            int test = 0;
+            int mask = 0;
             if (cb_tongdao1.Checked)
-                test |= 1;
+                mask |= 1;
             if (cb_tongdao2.Checked)
-                test |= 2;
+                mask |= 2;
             if (cb_tongdao3.Checked)
-                test |= 4;
+                mask |= 4;
             if (cb_tongdao4.Checked)
-                test |= 8;
-            ushort test1 = (ushort)test;
+                mask |= 8;
             string receive = "";
             // Writes the enable mask to register 220. This uses the same bit layout as
             // writedTongDaoLDCan.
-            bool isScucess = setWriteOneValue((byte)Address, 220, test1, ConnectType,false,2,ref receive);
+            bool isScucess = setWriteOneValue((byte)Address, 220, (ushort)mask, ConnectType,false,2,ref receive);
             if (isScucess)
             {
                 MessageBoxExs.Show("设置成功！");
@@ -1112,14 +1110,13 @@ namespace EvteNia.Helper
                     MessageBoxExs.Show("密钥校验错误！");
                     return;
                 }
-                ushort[] buff2 = { buff[0], buff[1] };
                 string receive = "";
                 // The key words go to 1000 and 1001 separately. The second write is sent only if
                 // the first one succeeds.
-                bool isSccuess = setWriteOneValue((byte)Address, 1000, buff2[0], ConnectType,false,2,ref receive);
+                bool isSccuess = setWriteOneValue((byte)Address, 1000, buff[0], ConnectType,false,2,ref receive);
                 if (isSccuess)
                 {
-                    isSccuess = setWriteOneValue((byte)Address, 1001, buff2[1], ConnectType,false,2,ref receive);
+                    isSccuess = setWriteOneValue((byte)Address, 1001, buff[1], ConnectType,false,2,ref receive);
                 }
                 if (isSccuess)
                 {
