@@ -8,23 +8,10 @@ namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form
     {
-        /// <summary>
-        /// Field order here has no runtime effect, since none of these fields has an initializer.
-        /// Every field, this helper included, is null until it is assigned, so any handler that
-        /// uses one depends on that assignment having already run.
-        /// </summary>
         private ReadWriteHelper DoHelper;
-        /// <summary>
-        /// Both keys start as null, not as an empty string. Code that compares, concatenates or
-        /// tests their length before they are set must allow for null.
-        /// </summary>
         private string NameKey;
         private string NoKey;
         private StyleManager styleManager1;
-        /// <summary>
-        /// The full namespace makes this field bind only to the DotNetBar tab control, whatever
-        /// other TabControl types the imported namespaces make visible.
-        /// </summary>
         private DevComponents.DotNetBar.TabControl tabControl1;
         private TabControlPanel tabControlPanel1;
         private TabItem tabItem1;
@@ -132,11 +119,6 @@ namespace EvteNia
         private LabelX labelX20;
         private ButtonX readTongDaoTypebtn;
         private GroupPanel groupPanel6;
-        /// <summary>
-        /// These channel check boxes are numbered 1 to 4, while the channel text boxes are numbered
-        /// 0 to 3. Code that pairs them by index has to apply that offset of one. The same 1-to-4
-        /// numbering repeats in every cb…_tongdao, ck_…Td and cb7240P_CVtongdao group.
-        /// </summary>
         private CheckBoxX cb_tongdao4;
         private CheckBoxX cb_tongdao3;
         private CheckBoxX cb_tongdao2;
@@ -386,11 +368,6 @@ namespace EvteNia
         private ButtonX readTongDaoCanbtn7204;
         private GroupPanel groupPanel26;
         private LabelX labelX83;
-        /// <summary>
-        /// Coil controls use 0 to 3 throughout: check boxes, the SymbolBox pairs (sb_coil and
-        /// sb_coilOFF) and the on/off buttons. A coil's index is the same digit in every control
-        /// name.
-        /// </summary>
         private CheckBoxX cb_coil3;
         private CheckBoxX cb_coil2;
         private CheckBoxX cb_coil1;
@@ -417,30 +394,16 @@ namespace EvteNia
         private SymbolBox sb_coilOFF2;
         private SymbolBox sb_coilOFF1;
         private GroupPanel groupPanel31;
-        /// <summary>
-        /// NumericUpDown.Value is a decimal, so integer or byte use needs an explicit conversion.
-        /// Assigning a Value outside Minimum..Maximum throws ArgumentOutOfRangeException.
-        /// </summary>
         private System.Windows.Forms.NumericUpDown tb_port;
         private LabelX labelX85;
         private LabelX labelX84;
         private LabelX labelX87;
-        /// <summary>
-        /// A MAC address has six octets, and one text box is declared for each, numbered 1 to 6.
-        /// They are text boxes, so their contents are strings and must be parsed before use.
-        /// Parsing can fail on empty or malformed input.
-        /// </summary>
         private TextBoxX tb_MacAdd1;
         private LabelX labelX86;
         private ButtonX setIpBtn;
         private ButtonX readIpBtn;
         private LabelX labelX90;
         private LabelX labelX89;
-        /// <summary>
-        /// Four NumericUpDown boxes hold one number each, numbered 1 to 4. The same range rule
-        /// applies here as for the port box: a value read back and assigned outside
-        /// Minimum..Maximum throws instead of being clipped.
-        /// </summary>
         private System.Windows.Forms.NumericUpDown tb_IPs4;
         private System.Windows.Forms.NumericUpDown tb_IPs3;
         private System.Windows.Forms.NumericUpDown tb_IPs2;
@@ -450,10 +413,6 @@ namespace EvteNia
         private ButtonX readNetBtn;
         private LabelX labelX91;
         private LabelX labelX92;
-        /// <summary>
-        /// The second set of four boxes follows the same 1-to-4 numbering and the same decimal and
-        /// range rules as the boxes above.
-        /// </summary>
         private System.Windows.Forms.NumericUpDown tb_net4;
         private System.Windows.Forms.NumericUpDown tb_net3;
         private System.Windows.Forms.NumericUpDown tb_net2;
@@ -476,10 +435,6 @@ namespace EvteNia
         private ButtonX LreadXHvalue;
         private ButtonX closeLongRead;
         private LabelX labelX99;
-        /// <summary>
-        /// This is another decimal NumericUpDown. Convert its Value before using it as an integer
-        /// count or duration, and range-check anything assigned to it.
-        /// </summary>
         private System.Windows.Forms.NumericUpDown intervalMud;
         private ButtonX LreadDCLbtn;
         private ButtonX LreadXHvalue7540;
