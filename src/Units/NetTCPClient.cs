@@ -145,8 +145,10 @@ namespace EvteNia.Units
             while (n < buf.Length)
             {
                 int wait = Timeout - (int)watch.ElapsedMilliseconds;
-                if (wait <= 0 || !socket.Poll(wait * 1000, SelectMode.SelectRead))
+                if (wait <= 0)
                     return false;
+                if (!socket.Poll(wait * 1000, SelectMode.SelectRead))
+                    continue;
                 int r = socket.Receive(buf, n, buf.Length - n, SocketFlags.None);
                 if (r == 0)
                 {
